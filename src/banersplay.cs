@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public class banersplay : MonoBehaviour, IPointerClickHandler
+{
+    public void OnPointerClick(PointerEventData h)
+    {
+        // Passes the scene object named Plane to buycel on each click.
+        GameObject.Find("Camera").GetComponent<control>().buycel(GameObject.Find("Plane"));
+    }
+}
