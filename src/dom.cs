@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class dom : MonoBehaviour
+{
+    public GameObject plita;
+}
