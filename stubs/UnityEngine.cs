@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace UnityEngine;
 
-public struct Vector3 { public float x, y, z; }
+public struct Vector3 { }
 public struct Quaternion { public static Quaternion identity; }
 public class AudioClip { }
 public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
