@@ -9,7 +9,7 @@ public class ShopItemButton : MonoBehaviour, IPointerDownHandler
     /// <summary>
     /// Fires on press, not on release, handing ItemObject to shop.
     /// </summary>
-    public void OnPointerDown(PointerEventData h)
+    public void OnPointerDown(PointerEventData eventData)
     {
         GameObject.Find("Camera").GetComponent<control>().shop(ItemObject);
     }

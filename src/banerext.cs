@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public class banerext : MonoBehaviour, IPointerClickHandler
 {
-    public void OnPointerClick(PointerEventData h)
+    public void OnPointerClick(PointerEventData eventData)
     {
         // Any click on this element calls baner on the Camera's control.
         GameObject.Find("Camera").GetComponent<control>().baner();

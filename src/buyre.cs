@@ -12,7 +12,7 @@ public class buyre : MonoBehaviour, IPointerDownHandler
         ItemObject = transform.parent.gameObject.GetComponent<ShopItemButton>().ItemObject;
     }
 
-   public void OnPointerDown(PointerEventData h)
+   public void OnPointerDown(PointerEventData eventData)
     {
         GameObject.Find("Camera").GetComponent<control>().buycel(ItemObject);
     }
